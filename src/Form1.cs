@@ -546,6 +546,7 @@ namespace bomberman2passgen
         {
             AboutBox1 aboutbox = new AboutBox1();
             aboutbox.ShowDialog();
+            aboutbox.Dispose();
         }
 
         private void resetToolStripMenuItem_Click(object sender, EventArgs e)
