@@ -335,24 +335,24 @@ namespace bomberman2passgen
 
             //Convert to the new values into their respective bytes.
             //No XOR'ing for the passcode!
-            tempInt = area1; convertPass(); area1 = convertPass();
-            tempInt = area2; convertPass(); area2 = convertPass();
-            tempInt = numBomb; convertPass(); numBomb = convertPass();
-            tempInt = bombSize; convertPass(); bombSize = convertPass();
-            tempInt = mod1Value; convertPass(); mod1Value = convertPass();
-            tempInt = mod2Value; convertPass(); mod2Value = convertPass();
-            tempInt = checksum; convertPass(); checksum = convertPass();
-            tempInt = baseValue; convertPass(); baseValue = convertPass();
+            tempInt = area1; area1 = convertPass();
+            tempInt = area2; area2 = convertPass();
+            tempInt = numBomb; numBomb = convertPass();
+            tempInt = bombSize; bombSize = convertPass();
+            tempInt = mod1Value; mod1Value = convertPass();
+            tempInt = mod2Value; mod2Value = convertPass();
+            tempInt = checksum; checksum = convertPass();
+            tempInt = baseValue; baseValue = convertPass();
 
             //Encode our new numerical data into hex data.
-            tempInt2 = area1; encodePass(); area1S = encodePass();
-            tempInt2 = area2; encodePass(); area2S = encodePass();
-            tempInt2 = numBomb; encodePass(); numBombS = encodePass();
-            tempInt2 = bombSize; encodePass(); bombSizeS = encodePass();
-            tempInt2 = mod1Value; encodePass(); mod1ValueS = encodePass();
-            tempInt2 = mod2Value; encodePass(); mod2ValueS = encodePass();
-            tempInt2 = checksum; encodePass(); checksumS = encodePass();
-            tempInt2 = baseValue; encodePass(); baseValueS = encodePass();
+            tempInt2 = area1; area1S = encodePass();
+            tempInt2 = area2; area2S = encodePass();
+            tempInt2 = numBomb; numBombS = encodePass();
+            tempInt2 = bombSize; bombSizeS = encodePass();
+            tempInt2 = mod1Value; mod1ValueS = encodePass();
+            tempInt2 = mod2Value; mod2ValueS = encodePass();
+            tempInt2 = checksum; checksumS = encodePass();
+            tempInt2 = baseValue; baseValueS = encodePass();
 
             //Stash the string into one hex-code string
             passOrderString = baseValueS + area1S + area2S + checksumS
