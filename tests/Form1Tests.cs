@@ -92,7 +92,7 @@ namespace bomberman2passgen.Tests
                 Application.Idle -= closeAbout;
                 shown = Get<Label>(about, "labelTitle").Text + "|" + Get<Label>(about, "labelVersion").Text
                     + "|" + Get<Label>(about, "labelDescription").Text;
-                ((Button)about.AcceptButton).PerformClick();
+                about.AcceptButton.PerformClick();
             };
             Application.Idle += closeAbout;
 
